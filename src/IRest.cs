@@ -1,0 +1,7 @@
+namespace UnityEngine.Cloud.Analytics
+{
+	internal interface IRest
+	{
+		void Execute (RestParams restParams);
+	}
+}

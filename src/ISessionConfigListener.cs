@@ -1,0 +1,7 @@
+namespace UnityEngine.Cloud.Analytics
+{
+	internal interface ISessionConfigListener
+	{
+		void OnDownloadConfig ();
+	}
+}

@@ -1,0 +1,7 @@
+namespace UnityEngine.Cloud.Analytics
+{
+	internal interface ISessionEventQueueFactory
+	{
+		ISessionEventQueue CreateSessionEventQueue ();
+	}
+}

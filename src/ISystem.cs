@@ -1,0 +1,8 @@
+namespace UnityEngine.Cloud.Analytics
+{
+	public interface ISystem
+	{
+		long GetLongRandom ();
+		string NewGuid ();
+	}
+}

@@ -1,0 +1,8 @@
+namespace UnityEngine.Cloud.Analytics
+{
+	internal enum RestVerb
+	{
+		Get,
+		Post
+	}
+}
