@@ -1,0 +1,6 @@
+namespace UnityEngine.Cloud.Analytics
+{
+	internal class AnalyticsEvent
+	{
+	}
+}
