@@ -2,12 +2,9 @@ namespace UnityEngine.Cloud.Analytics
 {
 	public enum LogLevelInternal
 	{
-
 		None,
 		Error,
-
 		Warning,
-
 		Info
 	}
 

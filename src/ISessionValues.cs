@@ -8,7 +8,7 @@ namespace UnityEngine.Cloud.Analytics
 		void PutItems (IDictionary<string, object> items, bool saveImmediately = true);
 
 		object GetItem (string name);
-	
+
 		object GetItem (string name, object defaultValue);
 
 		bool GetItemValue (string name, ref ISessionValues value);
